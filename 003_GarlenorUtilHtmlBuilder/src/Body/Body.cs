@@ -1,0 +1,8 @@
+namespace Garlenor.Util.HtmlBuilder.Body;
+
+using Garlenor.Util.HtmlBuilder;
+
+/// <summary>
+/// The &amp;lt;body&amp;gt; element, with each child placed on its own line.
+/// </summary>
+public class Body : HtmlNodeWithChildrenForceNewLine { }

@@ -1,0 +1,5 @@
+namespace Garlenor.Util.HtmlBuilder.Body;
+
+using Garlenor.Util.HtmlBuilder;
+
+public class Header : HtmlNode { }

@@ -1,0 +1,8 @@
+namespace Garlenor.Util.HtmlBuilder.Header;
+
+using Garlenor.Util.HtmlBuilder;
+
+/// <summary>
+/// The &amp;lt;meta&amp;gt; element, rendered as a self-closing tag.
+/// </summary>
+public class Meta : HtmlNodeWithoutEnd { }
