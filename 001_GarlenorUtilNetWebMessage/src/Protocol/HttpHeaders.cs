@@ -1,0 +1,58 @@
+namespace Garlenor.Util.Net.Web.Protocol
+{
+    /// <summary>
+    /// Known HTTP header fields: those of HTTP/1.1 (RFC 2616, section 14), plus Cookie and Set-Cookie.
+    /// </summary>
+    public enum HttpHeaders
+    {
+        Accept,
+        AcceptCharset,
+        AcceptEncoding,
+        AcceptLanguage,
+        AcceptRanges,
+        Age,
+        Allow,
+        Authorization,
+        CacheControl,
+        Connection,
+        ContentEncoding,
+        ContentLanguage,
+        ContentLength,
+        ContentLocation,
+        ContentMD5,
+        ContentRange,
+        ContentType,
+        Date,
+        ETag,
+        Expect,
+        Expires,
+        From,
+        Host,
+        IfMatch,
+        IfModifiedSince,
+        IfNoneMatch,
+        IfRange,
+        IfUnmodifiedSince,
+        LastModified,
+        Location,
+        MaxForwards,
+        Pragma,
+        ProxyAuthenticate,
+        ProxyAuthorization,
+        Range,
+        Referer,
+        RetryAfter,
+        Server,
+        TE,
+        Trailer,
+        TransferEncoding,
+        Upgrade,
+        UserAgent,
+        Vary,
+        Via,
+        Warning,
+        WWWAuthenticate,
+        Cookie,
+        SetCookie
+    }
+}
