@@ -1,6 +1,6 @@
 using System;
 using System.Windows;
-using WP = System.Windows.Interop.WindowInteropHelper;
+using System.Windows.Interop;
 
 namespace Garlenor.Util.WPF
 {
@@ -17,10 +17,10 @@ namespace Garlenor.Util.WPF
         /// <summary>
         /// Method to set window long.
         /// </summary>
-        /// <param name="hMenu">Window to modify.</param>
+        /// <param name="hwnd">Window to modify.</param>
         /// <param name="dwNewLong">New value.</param>
         [System.Runtime.InteropServices.DllImport("user32.dll")]
-        extern static int SetWindowLong(IntPtr hMenu, int nIndex, int dwNewLong);
+        extern static int SetWindowLong(IntPtr hwnd, int nIndex, int dwNewLong);
 
         /// <summary>
         /// Method to set whether the window can be maxmized.
@@ -34,20 +34,20 @@ namespace Garlenor.Util.WPF
             const int WS_MAXIMIZEBOX = 0x10000;
             // Before the window's source is created the handle is IntPtr.Zero, so the style read
             // and write below act on no window; call this once the window is initialized.
-            IntPtr Handle = new WP(window).Handle;
+            IntPtr handle = new WindowInteropHelper(window).Handle;
             // Only the maximize bit is changed; the rest of the style read here is written back
             // unchanged.
-            int s = GetWindowLong(Handle, GWL_STYLE);
+            int style = GetWindowLong(handle, GWL_STYLE);
             if (canMaxmize)
             {
-                s |= WS_MAXIMIZEBOX;
+                style |= WS_MAXIMIZEBOX;
             }
             else
             {
                 // Clearing the bit greys out the maximize button.
-                s &= (~WS_MAXIMIZEBOX);
+                style &= ~WS_MAXIMIZEBOX;
             }
-            SetWindowLong(Handle, GWL_STYLE, s);
+            SetWindowLong(handle, GWL_STYLE, style);
         }
     }
 }
