@@ -8,14 +8,14 @@ namespace Garlenor.Util.Net.Web.Message
     /// </summary>
     public class HttpHeaders : Garlenor.Util.Collections.SafeStringToStringDictionary
     {
-        public string this[Protocol.HttpHeaders x]
+        public string this[Protocol.HttpHeaders header]
         {
-            get => this[HttpHeadersHelper.GetNameByHeader(x)];
-            set => this[HttpHeadersHelper.GetNameByHeader(x)] = value;
+            get => this[HttpHeadersHelper.GetNameByHeader(header)];
+            set => this[HttpHeadersHelper.GetNameByHeader(header)] = value;
         }
         /// <summary>
         /// Internal, so only library code can add headers through a known header value.
         /// </summary>
-        internal void Add(Protocol.HttpHeaders x,string content)=>Add(HttpHeadersHelper.GetNameByHeader(x),content);
+        internal void Add(Protocol.HttpHeaders header, string content) => Add(HttpHeadersHelper.GetNameByHeader(header), content);
     }
 }
