@@ -11,7 +11,7 @@ public class HtmlNode {
     /// <summary>
     /// The indent character.
     /// </summary>
-    protected const char NULL = ' ';
+    protected const char IndentChar = ' ';
 
     /// <summary>
     /// The class's name in lower case, but for the classes that spell out a short tag.
@@ -31,7 +31,7 @@ public class HtmlNode {
     internal virtual bool IsWithoutNewLine => false;
 
     public virtual string ToString(int i) {
-        return new string(NULL, i * 4) + $"<{Name}{this.Params}>{GetContent(i)}</{Name}>";
+        return new string(IndentChar, i * 4) + $"<{Name}{this.Params}>{GetContent(i)}</{Name}>";
     }
 
     /// <summary>
@@ -51,7 +51,7 @@ public class HtmlNode {
         }
         if (hasBlockChild) {
             b.AppendLine();
-            b.Append(NULL, 4 * i);
+            b.Append(IndentChar, 4 * i);
         }
         return b.ToString();
     }

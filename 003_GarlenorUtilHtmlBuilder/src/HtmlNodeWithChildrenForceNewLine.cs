@@ -16,7 +16,7 @@ public class HtmlNodeWithChildrenForceNewLine : HtmlNode {
         // and one level of extra indent (i * 4 + 4 chars) come first.
         if (Children.Count is not 0 && Children.First().IsWithoutNewLine) {
             b.AppendLine();
-            b.Append(NULL, i * 4 + 4);
+            b.Append(IndentChar, i * 4 + 4);
         }
 
         foreach (var node in Children) {
@@ -30,7 +30,7 @@ public class HtmlNodeWithChildrenForceNewLine : HtmlNode {
         // Runs even with no children, so an empty node still renders its closing tag on a new
         // line.
         b.AppendLine();
-        b.Append(NULL, 4 * i);
+        b.Append(IndentChar, 4 * i);
 
         return b.ToString();
     }

@@ -10,7 +10,7 @@ public class HtmlNodeWithoutEnd : HtmlNode {
     public override string ToString(int i) {
         StringBuilder builder = new StringBuilder();
 
-        builder.Append(NULL, i * 4);
+        builder.Append(IndentChar, i * 4);
         builder.Append($"<{Name}{this.Params} />");
 
         return builder.ToString();

@@ -15,7 +15,7 @@ public class HtmlNote : HtmlNode {
     public override string ToString(int i) {
         StringBuilder builder = new StringBuilder();
 
-        builder.Append(NULL, i * 4);
+        builder.Append(IndentChar, i * 4);
         // Content is inserted as given, so text holding "--" or "-->" ends the comment early.
         builder.Append($"<!-- {Content} -->");
         return builder.ToString();
