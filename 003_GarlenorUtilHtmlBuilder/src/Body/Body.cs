@@ -3,6 +3,6 @@ namespace Garlenor.Util.HtmlBuilder.Body;
 using Garlenor.Util.HtmlBuilder;
 
 /// <summary>
-/// The &amp;lt;body&amp;gt; element, with each child placed on its own line.
+/// The &lt;body&gt; element, with each child placed on its own line.
 /// </summary>
 public class Body : HtmlNodeWithChildrenForceNewLine { }

@@ -3,6 +3,6 @@ namespace Garlenor.Util.HtmlBuilder.Header;
 using Garlenor.Util.HtmlBuilder;
 
 /// <summary>
-/// The &amp;lt;head&amp;gt; element, with each child placed on its own line.
+/// The &lt;head&gt; element, with each child placed on its own line.
 /// </summary>
 public class Head : HtmlNodeWithChildrenForceNewLine { }

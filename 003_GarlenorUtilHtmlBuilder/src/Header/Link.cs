@@ -3,6 +3,6 @@ namespace Garlenor.Util.HtmlBuilder.Header;
 using Garlenor.Util.HtmlBuilder;
 
 /// <summary>
-/// The &amp;lt;link&amp;gt; element, rendered as a self-closing tag.
+/// The &lt;link&gt; element, rendered as a self-closing tag.
 /// </summary>
 public class Link : HtmlNodeWithoutEnd { }

@@ -3,6 +3,6 @@ namespace Garlenor.Util.HtmlBuilder.Header;
 using Garlenor.Util.HtmlBuilder;
 
 /// <summary>
-/// The &amp;lt;meta&amp;gt; element, rendered as a self-closing tag.
+/// The &lt;meta&gt; element, rendered as a self-closing tag.
 /// </summary>
 public class Meta : HtmlNodeWithoutEnd { }

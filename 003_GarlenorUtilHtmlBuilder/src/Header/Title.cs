@@ -3,6 +3,6 @@ namespace Garlenor.Util.HtmlBuilder.Header;
 using Garlenor.Util.HtmlBuilder;
 
 /// <summary>
-/// The &amp;lt;title&amp;gt; element, using the default node layout.
+/// The &lt;title&gt; element, using the default node layout.
 /// </summary>
 public class Title : HtmlNode { }
