@@ -1,6 +1,5 @@
 namespace Garlenor.Util.HtmlBuilder;
 
-using Garlenor.Util.HtmlBuilder;
 using System.Linq;
 using System.Text;
 
